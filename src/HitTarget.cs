@@ -33,12 +33,12 @@ public class HitTarget : MonoBehaviour {
 			buttons[3].enabled = true;
 			buttons[4].enabled = true;
 			// Below level 38, nextLevel becomes the following build index when that is at least
-			// maxLevel, otherwise maxLevel; from 38 on it becomes 4.
-			if (PlayerPrefs.GetInt("nextLevel") < 38) if (SceneManager.GetActiveScene().buildIndex + 1 >= PlayerPrefs.GetInt("maxLevel")) {
+			// LevelLimit, otherwise LevelLimit; from 38 on it becomes 4.
+			if (PlayerPrefs.GetInt("nextLevel") < 38) if (SceneManager.GetActiveScene().buildIndex + 1 >= PlayerPrefs.GetInt("LevelLimit")) {
 				PlayerPrefs.SetInt("nextLevel", SceneManager.GetActiveScene().buildIndex + 1);
 				yield return new WaitForSeconds(0.5f);
 			}
-			else PlayerPrefs.SetInt("nextLevel", PlayerPrefs.GetInt("maxLevel"));
+			else PlayerPrefs.SetInt("nextLevel", PlayerPrefs.GetInt("LevelLimit"));
 			else PlayerPrefs.SetInt("nextLevel", 4);
 		}
 	}
